@@ -1,0 +1,11 @@
+namespace TrackItSDK {
+
+	[System.Runtime.InteropServices.ComImport,
+	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
+	 System.Runtime.InteropServices.Guid("666A252B-76A2-4196-9E44-938509C60767"), 
+	 System.Runtime.InteropServices.TypeLibType((short)16)]
+	public class TrackItDeveloperIdentificationClass : TrackItSDK.ITrackItDeveloperIdentification, TrackItSDK.TrackItDeveloperIdentification, TrackItSDK._ITrackItDeveloperIdentification {
+		[System.Runtime.InteropServices.DispId(205)]
+		public virtual extern void Identify([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperKeycode);
+	}
+}
