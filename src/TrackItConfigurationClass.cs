@@ -7,9 +7,11 @@ namespace TrackItSDK {
 	 System.Runtime.InteropServices.TypeLibType((short)16)]
 	public class TrackItConfigurationClass : TrackItSDK.ITrackItConfiguration, TrackItSDK.TrackItConfiguration, TrackItSDK.ITrackItConfigurationEvents_Event, TrackItSDK._TrackItConfiguration {
 		[System.Runtime.InteropServices.DispId(201)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern object GetValue([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
 
 		[System.Runtime.InteropServices.DispId(202)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetValue([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
 	}
 }

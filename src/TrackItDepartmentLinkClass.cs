@@ -7,6 +7,7 @@ namespace TrackItSDK {
 	 System.Runtime.InteropServices.TypeLibType((short)16)]
 	public class TrackItDepartmentLinkClass : TrackItSDK.ITrackItDepartmentLink, TrackItSDK.TrackItDepartmentLink {
 		[System.Runtime.InteropServices.DispId(1)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Clear();
 	}
 }

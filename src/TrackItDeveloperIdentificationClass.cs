@@ -6,6 +6,7 @@ namespace TrackItSDK {
 	 System.Runtime.InteropServices.TypeLibType((short)16)]
 	public class TrackItDeveloperIdentificationClass : TrackItSDK.ITrackItDeveloperIdentification, TrackItSDK.TrackItDeveloperIdentification, TrackItSDK._ITrackItDeveloperIdentification {
 		[System.Runtime.InteropServices.DispId(205)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Identify([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeveloperKeycode);
 	}
 }

@@ -1,0 +1,26 @@
+namespace TrackItExample
+{
+    using System;
+    using TrackItSDK;
+
+    static class Program
+    {
+        static void Main()
+        {
+            TrackItServer.Server.Register();
+
+            TrackItConfiguration configuration = new TrackItConfiguration();
+            configuration.SetValue("HelpDeskName", "Example Help Desk");
+            Console.WriteLine("Configuration HelpDeskName: " + configuration.GetValue("HelpDeskName"));
+
+            try
+            {
+                new TrackItDeveloperIdentification().Identify("Example Developer", "42", "no-key");
+            }
+            catch (Exception refusal)
+            {
+                Console.WriteLine("Identify refused: " + refusal.GetType().Name + " 0x" + refusal.HResult.ToString("X8"));
+            }
+        }
+    }
+}

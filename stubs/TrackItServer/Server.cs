@@ -1,0 +1,39 @@
+// Stands in for the Track-It! SDK COM server: Register() hands ole32.c the class factory that maps each CLSID to a new stand-in object.
+namespace TrackItServer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+    using TrackItSDK;
+
+    public static class Server
+    {
+        delegate int Factory(ref Guid clsid, out IntPtr unknown);
+
+        static readonly Dictionary<Guid, Func<object>> classes = new Dictionary<Guid, Func<object>>
+        {
+            { typeof(TrackItConfigurationClass).GUID, () => new Configuration() },
+            { typeof(TrackItDeveloperIdentificationClass).GUID, () => new DeveloperIdentification() },
+        };
+
+        static Factory factory;
+
+        [DllImport("ole32")]
+        static extern void RegisterFactory(Factory factory);
+
+        public static void Register()
+        {
+            if (factory != null)
+                return;
+            factory = Create;
+            RegisterFactory(factory);
+        }
+
+        static int Create(ref Guid clsid, out IntPtr unknown)
+        {
+            Func<object> create;
+            unknown = classes.TryGetValue(clsid, out create) ? Marshal.GetIUnknownForObject(create()) : IntPtr.Zero;
+            return create != null ? 0 : unchecked((int)0x80040154);
+        }
+    }
+}
