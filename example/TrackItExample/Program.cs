@@ -21,6 +21,16 @@ namespace TrackItExample
             {
                 Console.WriteLine("Identify refused: " + refusal.GetType().Name + " 0x" + refusal.HResult.ToString("X8"));
             }
+
+            TrackItHelpDesk helpDesk = new TrackItHelpDesk();
+            TrackItWorkorder workorder = helpDesk.CreateWorkorder();
+            workorder.Save();
+            object id = ((ITrackItWorkorderDescriptor)workorder).Id.Value;
+            Console.WriteLine("Work order saved with id " + id);
+            workorder = helpDesk.GetWorkorder(id);
+            workorder.Complete();
+            TrackItFilter completed = ((ITrackItWorkorderDescriptor)workorder).CompletedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull);
+            Console.WriteLine("Work orders where " + completed + ": " + helpDesk.FilterWorkOrdersBy(completed).Count);
         }
     }
 }

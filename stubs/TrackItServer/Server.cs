@@ -14,6 +14,10 @@ namespace TrackItServer
         {
             { typeof(TrackItConfigurationClass).GUID, () => new Configuration() },
             { typeof(TrackItDeveloperIdentificationClass).GUID, () => new DeveloperIdentification() },
+            { typeof(TrackItHelpDeskClass).GUID, () => new HelpDesk() },
+            { typeof(TrackItWorkorderClass).GUID, () => new Workorder() },
+            { typeof(TrackItFieldClass).GUID, () => new Field() },
+            { typeof(TrackItFilterClass).GUID, () => new Filter() },
         };
 
         static Factory factory;
@@ -34,6 +38,22 @@ namespace TrackItServer
             Func<object> create;
             unknown = classes.TryGetValue(clsid, out create) ? Marshal.GetIUnknownForObject(create()) : IntPtr.Zero;
             return create != null ? 0 : unchecked((int)0x80040154);
+        }
+
+        // The stand-in's own object behind a COM wrapper of it that a caller hands back.
+        internal static T Own<T>(object o)
+        {
+            if (!Marshal.IsComObject(o))
+                return (T)o;
+            IntPtr unknown = Marshal.GetIUnknownForObject(o);
+            try
+            {
+                return (T)Marshal.GetObjectForIUnknown(unknown);
+            }
+            finally
+            {
+                Marshal.Release(unknown);
+            }
         }
     }
 }

@@ -1,0 +1,147 @@
+namespace TrackItSDK.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using TrackItSDK;
+    using Xunit;
+
+    public class HelpDeskTests
+    {
+        const int InvalidOperation = unchecked((int)0x80131509);
+
+        readonly TrackItHelpDesk helpDesk;
+
+        public HelpDeskTests()
+        {
+            TrackItServer.Server.Register();
+            helpDesk = new TrackItHelpDesk();
+        }
+
+        internal static List<object> Items(TrackItCollection collection) => Enumerable.Range(1, collection.Count).Select(collection.Item).ToList();
+
+        static object Value(object field) => ((TrackItVariantField)field).Value;
+
+        TrackItWorkorder SavedWorkorder()
+        {
+            TrackItWorkorder workorder = helpDesk.CreateWorkorder();
+            workorder.Save();
+            return workorder;
+        }
+
+        [Fact]
+        public void SavedWorkorderIsGotBackByItsIdAndFoundByText()
+        {
+            TrackItWorkorder workorder = SavedWorkorder();
+            object id = ((ITrackItWorkorderDescriptor)workorder).Id.Value;
+
+            Assert.Same(workorder, helpDesk.GetWorkorder(id));
+            Assert.Contains(workorder, Items(helpDesk.FindWorkorder(id.ToString())));
+            Assert.Null(helpDesk.GetWorkorder(int.MaxValue));
+        }
+
+        [Fact]
+        public void CompletedWorkorderIsFoundByAFilterOnCompletedDate()
+        {
+            TrackItWorkorder workorder = SavedWorkorder();
+            ITrackItEntityFieldDescriptor completedDate = ((ITrackItWorkorderDescriptor)workorder).CompletedDate;
+            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull))));
+
+            workorder.Complete();
+
+            Assert.NotNull(Value(completedDate));
+            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull))));
+            Assert.DoesNotContain(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull))));
+        }
+
+        [Fact]
+        public void RemoveNeedsADeleteLock()
+        {
+            TrackItWorkorder workorder = new TrackItWorkorder();
+            workorder.Save();
+            object id = ((ITrackItWorkorderDescriptor)workorder).Id.Value;
+
+            Assert.Equal(InvalidOperation, Assert.ThrowsAny<Exception>(() => workorder.Remove()).HResult);
+            workorder.LockForDelete();
+            Assert.Equal(TrackItLockType.DeleteLock, ((ITrackItWorkorderDescriptor)workorder).LockType);
+            workorder.Remove();
+
+            Assert.Null(helpDesk.GetWorkorder(id));
+        }
+
+        [Fact]
+        public void SavingAStoredWorkorderNeedsAnEditLock()
+        {
+            TrackItWorkorder workorder = new TrackItWorkorder();
+            workorder.Save();
+
+            Assert.Equal(InvalidOperation, Assert.ThrowsAny<Exception>(() => workorder.Save()).HResult);
+            Assert.Equal(InvalidOperation, Assert.ThrowsAny<Exception>(() => workorder.Validate()).HResult);
+            workorder.LockForEdit();
+            workorder.Validate();
+            workorder.Save();
+            workorder.Unlock();
+            Assert.Equal(InvalidOperation, Assert.ThrowsAny<Exception>(() => workorder.Save()).HResult);
+        }
+
+        [Fact]
+        public void AssignmentsAreListedWithTheirParentsId()
+        {
+            TrackItWorkorder parent = SavedWorkorder();
+            TrackItWorkorder added = helpDesk.CreateWorkorder();
+
+            TrackItWorkorder created = parent.CreateAssignment();
+            parent.AddAssignment(added);
+
+            List<object> assignments = Items(parent.GetAssignments());
+            Assert.Equal(new object[] { created, added }, assignments);
+            object parentId = ((ITrackItWorkorderDescriptor)parent).Id.Value;
+            Assert.All(assignments, a => Assert.Equal(parentId, Value(((ITrackItWorkorderDescriptor)a).ParentWorkorderId)));
+        }
+
+        [Fact]
+        public void FiltersPrintAsSqlAndJoin()
+        {
+            ITrackItWorkorderDescriptor fields = (ITrackItWorkorderDescriptor)helpDesk.CreateWorkorder();
+            TrackItFilter summary = fields.Summary.GetFilterCompare(TrackItSQLOps.SQLOpEqual, "Printer");
+            TrackItField parentId = new TrackItField();
+            ((_ITrackItInternalField)parentId).SetInternalField(fields.ParentWorkorderId);
+            TrackItFilter parent = parentId.GetFilterCompare(TrackItSQLOps.SQLOpGreater, 3);
+            TrackItFilter closed = fields.ClosedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull);
+
+            Assert.Equal("Summary = 'Printer'", summary.ToString());
+            Assert.Equal("ParentWorkorderId > 3", parent.ToString());
+            Assert.Equal("(Summary = 'Printer') AND (ClosedDate IS NULL)", summary.addFilter(closed, TrackItSQLOps.SQLOpAnd).ToString());
+            Assert.Equal("(ParentWorkorderId > 3) OR (ClosedDate IS NULL)", parent.addFilter(closed, TrackItSQLOps.SQLOpOr).ToString());
+        }
+
+        [Fact]
+        public void CompareFiltersMatchByValueAndNeverANullValue()
+        {
+            TrackItWorkorder parent = SavedWorkorder();
+            TrackItWorkorder child = parent.CreateAssignment();
+            child.Save();
+            int parentId = (int)((ITrackItWorkorderDescriptor)parent).Id.Value;
+            ITrackItEntityFieldDescriptor parentIdField = ((ITrackItWorkorderDescriptor)child).ParentWorkorderId;
+            Func<TrackItSQLOps, int, List<object>> filter = (op, value) => Items(helpDesk.FilterWorkOrdersBy(parentIdField.GetFilterCompare(op, value)));
+
+            Assert.Contains(child, filter(TrackItSQLOps.SQLOpEqual, parentId));
+            Assert.DoesNotContain(parent, filter(TrackItSQLOps.SQLOpNotEqual, parentId));
+            Assert.DoesNotContain(child, filter(TrackItSQLOps.SQLOpNotEqual, parentId));
+            Assert.Contains(child, filter(TrackItSQLOps.SQLOpLess, parentId + 1));
+            Assert.DoesNotContain(child, filter(TrackItSQLOps.SQLOpLess, parentId));
+            Assert.Contains(child, filter(TrackItSQLOps.SQLOpGreater, parentId - 1));
+            Assert.DoesNotContain(child, filter(TrackItSQLOps.SQLOpGreater, parentId));
+        }
+
+        [Fact]
+        public void NewFilterMatchesEveryWorkorder()
+        {
+            TrackItWorkorder workorder = SavedWorkorder();
+            TrackItFilter all = new TrackItFilter();
+
+            Assert.Equal("", all.ToString());
+            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(all)));
+        }
+    }
+}
