@@ -31,6 +31,14 @@ namespace TrackItExample
             workorder.Complete();
             TrackItFilter completed = ((ITrackItWorkorderDescriptor)workorder).CompletedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull);
             Console.WriteLine("Work orders where " + completed + ": " + helpDesk.FilterWorkOrdersBy(completed).Count);
+
+            TrackItInventory inventory = new TrackItInventory();
+            TrackItWorkstation workstation = inventory.CreateWorkstation();
+            workstation.Save();
+            TrackItProduct product = new TrackItProduct();
+            workstation.AddItem(inventory.CreateWorkstationItemFromProduct(ref product));
+            TrackItFilter withItems = ((ITrackItWorkstationDescriptor)workstation).Items.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull);
+            Console.WriteLine("Workstations where " + withItems + ": " + inventory.FilterWorkstationsBy(ref withItems).Count);
         }
     }
 }

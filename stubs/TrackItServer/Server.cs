@@ -18,6 +18,9 @@ namespace TrackItServer
             { typeof(TrackItWorkorderClass).GUID, () => new Workorder() },
             { typeof(TrackItFieldClass).GUID, () => new Field() },
             { typeof(TrackItFilterClass).GUID, () => new Filter() },
+            { typeof(TrackItInventoryClass).GUID, () => new Inventory() },
+            { typeof(TrackItWorkstationClass).GUID, () => new Workstation() },
+            { typeof(TrackItProductClass).GUID, () => new Product() },
         };
 
         static Factory factory;

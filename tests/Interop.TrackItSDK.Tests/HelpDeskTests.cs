@@ -2,7 +2,6 @@ namespace TrackItSDK.Tests
 {
     using System;
     using System.Collections.Generic;
-    using System.Linq;
     using TrackItSDK;
     using Xunit;
 
@@ -17,8 +16,6 @@ namespace TrackItSDK.Tests
             TrackItServer.Server.Register();
             helpDesk = new TrackItHelpDesk();
         }
-
-        internal static List<object> Items(TrackItCollection collection) => Enumerable.Range(1, collection.Count).Select(collection.Item).ToList();
 
         static object Value(object field) => ((TrackItVariantField)field).Value;
 
@@ -36,7 +33,7 @@ namespace TrackItSDK.Tests
             object id = ((ITrackItWorkorderDescriptor)workorder).Id.Value;
 
             Assert.Same(workorder, helpDesk.GetWorkorder(id));
-            Assert.Contains(workorder, Items(helpDesk.FindWorkorder(id.ToString())));
+            Assert.Contains(workorder, helpDesk.FindWorkorder(id.ToString()).Items());
             Assert.Null(helpDesk.GetWorkorder(int.MaxValue));
         }
 
@@ -45,13 +42,13 @@ namespace TrackItSDK.Tests
         {
             TrackItWorkorder workorder = SavedWorkorder();
             ITrackItEntityFieldDescriptor completedDate = ((ITrackItWorkorderDescriptor)workorder).CompletedDate;
-            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull))));
+            Assert.Contains(workorder, helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull)).Items());
 
             workorder.Complete();
 
             Assert.NotNull(Value(completedDate));
-            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull))));
-            Assert.DoesNotContain(workorder, Items(helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull))));
+            Assert.Contains(workorder, helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull)).Items());
+            Assert.DoesNotContain(workorder, helpDesk.FilterWorkOrdersBy(completedDate.GetFilterSimple(TrackItSQLOps.SQLOpIsNull)).Items());
         }
 
         [Fact]
@@ -93,7 +90,7 @@ namespace TrackItSDK.Tests
             TrackItWorkorder created = parent.CreateAssignment();
             parent.AddAssignment(added);
 
-            List<object> assignments = Items(parent.GetAssignments());
+            List<object> assignments = parent.GetAssignments().Items();
             Assert.Equal(new object[] { created, added }, assignments);
             object parentId = ((ITrackItWorkorderDescriptor)parent).Id.Value;
             Assert.All(assignments, a => Assert.Equal(parentId, Value(((ITrackItWorkorderDescriptor)a).ParentWorkorderId)));
@@ -123,7 +120,7 @@ namespace TrackItSDK.Tests
             child.Save();
             int parentId = (int)((ITrackItWorkorderDescriptor)parent).Id.Value;
             ITrackItEntityFieldDescriptor parentIdField = ((ITrackItWorkorderDescriptor)child).ParentWorkorderId;
-            Func<TrackItSQLOps, int, List<object>> filter = (op, value) => Items(helpDesk.FilterWorkOrdersBy(parentIdField.GetFilterCompare(op, value)));
+            Func<TrackItSQLOps, int, List<object>> filter = (op, value) => helpDesk.FilterWorkOrdersBy(parentIdField.GetFilterCompare(op, value)).Items();
 
             Assert.Contains(child, filter(TrackItSQLOps.SQLOpEqual, parentId));
             Assert.DoesNotContain(parent, filter(TrackItSQLOps.SQLOpNotEqual, parentId));
@@ -141,7 +138,7 @@ namespace TrackItSDK.Tests
             TrackItFilter all = new TrackItFilter();
 
             Assert.Equal("", all.ToString());
-            Assert.Contains(workorder, Items(helpDesk.FilterWorkOrdersBy(all)));
+            Assert.Contains(workorder, helpDesk.FilterWorkOrdersBy(all).Items());
         }
     }
 }
