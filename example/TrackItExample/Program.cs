@@ -39,6 +39,12 @@ namespace TrackItExample
             workstation.AddItem(inventory.CreateWorkstationItemFromProduct(ref product));
             TrackItFilter withItems = ((ITrackItWorkstationDescriptor)workstation).Items.GetFilterSimple(TrackItSQLOps.SQLOpIsNotNull);
             Console.WriteLine("Workstations where " + withItems + ": " + inventory.FilterWorkstationsBy(ref withItems).Count);
+
+            TrackItLookup lookup = new TrackItLookup();
+            TrackItLocation location = lookup.GetLocation("Head Office");
+            Console.WriteLine("Location got by name: " + ((TrackItVariantField)((ITrackItLocationDescriptor)location).Name).Value);
+            TrackItFilter notLow = ((ITrackItWorkOrderPriorityDescriptor)lookup.CreateWorkorderPriority()).Name.GetFilterCompare(TrackItSQLOps.SQLOpNotEqual, "Low");
+            Console.WriteLine("Priorities where " + notLow + ": " + lookup.FilterWorkOrderPrioritiesBy(notLow).Count);
         }
     }
 }

@@ -71,12 +71,16 @@ namespace TrackItServer
 
         public void SetInternalEntity(object Entity, string LinkName) => Set(LinkName, Entity);
 
-        internal static T Get<T>(object id) where T : Entity => store.OfType<T>().FirstOrDefault(e => e.Get(e.IdField).Equals(Convert.ToInt32(id)));
+        internal static T Get<T>(object id) where T : Entity => Stored<T>().FirstOrDefault(e => e.Get(e.IdField).Equals(Convert.ToInt32(id)));
 
         internal static TrackItCollection Find<T>(string text) where T : Entity =>
-            new Collection(store.OfType<T>().Where(e => e.values.Values.OfType<IConvertible>().Any(v => Convert.ToString(v, CultureInfo.InvariantCulture).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)));
+            new Collection(Stored<T>().Where(e => e.values.Values.OfType<IConvertible>().Any(v => Convert.ToString(v, CultureInfo.InvariantCulture).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)));
 
-        internal static TrackItCollection Filter<T>(TrackItFilter filter) where T : Entity => new Collection(store.OfType<T>().Where(((Filter)filter).Matches));
+        internal static IEnumerable<T> Stored<T>() => store.OfType<T>();
+
+        internal static TrackItCollection Filter<T>(TrackItFilter filter) where T : Entity => Filter(filter, Stored<T>());
+
+        internal static TrackItCollection Filter(TrackItFilter filter, IEnumerable<Entity> entities) => new Collection(entities.Where(((Filter)filter).Matches));
     }
 
     class Field : ITrackItField, TrackItField, _ITrackItInternalField, TrackItVariantField

@@ -21,6 +21,12 @@ namespace TrackItServer
             { typeof(TrackItInventoryClass).GUID, () => new Inventory() },
             { typeof(TrackItWorkstationClass).GUID, () => new Workstation() },
             { typeof(TrackItProductClass).GUID, () => new Product() },
+            { typeof(TrackItLookupClass).GUID, () => new Lookup() },
+            { typeof(TrackItDepartmentClass).GUID, () => new Department() },
+            { typeof(TrackItLocationClass).GUID, () => new Location() },
+            { typeof(TrackItWorkorderTypeClass).GUID, () => new WorkorderType() },
+            { typeof(TrackItWorkorderPriorityClass).GUID, () => new WorkorderPriority() },
+            { typeof(TrackItVendorClass).GUID, () => new Vendor() },
         };
 
         static Factory factory;
@@ -34,6 +40,7 @@ namespace TrackItServer
                 return;
             factory = Create;
             RegisterFactory(factory);
+            Lookup.Seed();
         }
 
         static int Create(ref Guid clsid, out IntPtr unknown)
