@@ -45,6 +45,12 @@ namespace TrackItExample
             Console.WriteLine("Location got by name: " + ((TrackItVariantField)((ITrackItLocationDescriptor)location).Name).Value);
             TrackItFilter notLow = ((ITrackItWorkOrderPriorityDescriptor)lookup.CreateWorkorderPriority()).Name.GetFilterCompare(TrackItSQLOps.SQLOpNotEqual, "Low");
             Console.WriteLine("Priorities where " + notLow + ": " + lookup.FilterWorkOrderPrioritiesBy(notLow).Count);
+
+            TrackItEndUser requestor = new TrackItEndUser();
+            requestor.Save();
+            _ITrackItEntityLinkListener links = (_ITrackItEntityLinkListener)workorder;
+            links.SetInternalEntity(requestor, "Requestor");
+            Console.WriteLine("Requestor read back is the new end user: " + (links.GetInternalEntity("Requestor") == requestor));
         }
     }
 }

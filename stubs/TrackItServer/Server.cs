@@ -27,6 +27,16 @@ namespace TrackItServer
             { typeof(TrackItWorkorderTypeClass).GUID, () => new WorkorderType() },
             { typeof(TrackItWorkorderPriorityClass).GUID, () => new WorkorderPriority() },
             { typeof(TrackItVendorClass).GUID, () => new Vendor() },
+            { typeof(TrackItEndUserClass).GUID, () => new EndUser() },
+            { typeof(TrackItEntityLinkClass).GUID, () => new Link() },
+            { typeof(TrackItDepartmentLinkClass).GUID, () => new Link() },
+            { typeof(TrackItEndUserLinkClass).GUID, () => new Link() },
+            { typeof(TrackItLocationLinkClass).GUID, () => new Link() },
+            { typeof(TrackItProductLinkClass).GUID, () => new Link() },
+            { typeof(TrackItVendorLinkClass).GUID, () => new Link() },
+            { typeof(TrackItWorkorderLinkClass).GUID, () => new Link() },
+            { typeof(TrackItWorkorderPriorityLinkClass).GUID, () => new Link() },
+            { typeof(TrackItWorkorderTypeLinkClass).GUID, () => new Link() },
         };
 
         static Factory factory;
