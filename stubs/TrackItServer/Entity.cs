@@ -163,11 +163,10 @@ namespace TrackItServer
         public TrackItFilter addFilter(TrackItFilter expr, TrackItSQLOps op)
         {
             Filter other = Server.Own<Filter>(expr);
-            Func<Entity, bool> matches = Matches;
             if (op == TrackItSQLOps.SQLOpAnd)
-                return new Filter("(" + text + ") AND (" + other.text + ")", e => matches(e) && other.Matches(e));
+                return new Filter("(" + text + ") AND (" + other.text + ")", e => Matches(e) && other.Matches(e));
             if (op == TrackItSQLOps.SQLOpOr)
-                return new Filter("(" + text + ") OR (" + other.text + ")", e => matches(e) || other.Matches(e));
+                return new Filter("(" + text + ") OR (" + other.text + ")", e => Matches(e) || other.Matches(e));
             throw new ArgumentException(op + " does not join filters.", "op");
         }
     }

@@ -26,14 +26,16 @@ namespace TrackItServer
         public void AddItem(TrackItWorkstationItem Item)
         {
             items.Add(Item);
-            Set("Items", new Collection(items));
+            SetItems();
         }
 
         public void RemoveItem(TrackItWorkstationItem Item)
         {
             items.Remove(Item);
-            Set("Items", items.Count > 0 ? new Collection(items) : null);
+            SetItems();
         }
+
+        void SetItems() => Set("Items", items.Count > 0 ? new Collection(items) : null);
 
         public ITrackItEntityFieldDescriptor Department => F();
         public ITrackItEntityFieldDescriptor DepartmentNumber => F();
