@@ -127,7 +127,7 @@ namespace TrackItServer
             string name = this.name, sign;
             if (!signs.TryGetValue(op, out sign))
                 throw new ArgumentException(op + " is not a comparison.", "op");
-            string text = expr is string ? "'" + expr + "'" : Convert.ToString(expr, CultureInfo.InvariantCulture);
+            string text = expr is string || expr is DateTime ? "'" + Convert.ToString(expr, CultureInfo.InvariantCulture).Replace("'", "''") + "'" : Convert.ToString(expr, CultureInfo.InvariantCulture);
             return new Filter(name + " " + sign + " " + text, e => Compare(e.Get(name), op, expr));
         }
 
@@ -164,9 +164,9 @@ namespace TrackItServer
         {
             Filter other = Server.Own<Filter>(expr);
             if (op == TrackItSQLOps.SQLOpAnd)
-                return new Filter("(" + text + ") AND (" + other.text + ")", e => Matches(e) && other.Matches(e));
+                return text == "" ? other : other.text == "" ? this : new Filter("(" + text + ") AND (" + other.text + ")", e => Matches(e) && other.Matches(e));
             if (op == TrackItSQLOps.SQLOpOr)
-                return new Filter("(" + text + ") OR (" + other.text + ")", e => Matches(e) || other.Matches(e));
+                return text == "" ? this : other.text == "" ? other : new Filter("(" + text + ") OR (" + other.text + ")", e => Matches(e) || other.Matches(e));
             throw new ArgumentException(op + " does not join filters.", "op");
         }
     }

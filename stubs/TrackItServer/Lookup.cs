@@ -98,7 +98,7 @@ namespace TrackItServer
         public TrackItCollection FilterAnnouncementsBy(TrackItFilter filt) => Entity.Filter<Announcement>(filt);
 
         public TrackItCollection FilterWorkorderTypesForParentBy(TrackItFilter Filter, TrackItWorkorderType ParentWorkorderType) =>
-            Entity.Filter(Filter, Entity.Stored<WorkorderType>().Where(t => t.Get("ParentWorkorderType") == ParentWorkorderType));
+            Entity.Filter(Filter, Entity.Stored<WorkorderType>().Where(t => Server.Own<object>(t.Get("ParentWorkorderType")) == ParentWorkorderType));
     }
 
     class Department : Entity, ITrackItDepartment, TrackItDepartment, _TrackItDepartment, ITrackItDepartmentDescriptor

@@ -110,6 +110,10 @@ namespace TrackItSDK.Tests
             Assert.Equal("ParentWorkorderId > 3", parent.ToString());
             Assert.Equal("(Summary = 'Printer') AND (ClosedDate IS NULL)", summary.addFilter(closed, TrackItSQLOps.SQLOpAnd).ToString());
             Assert.Equal("(ParentWorkorderId > 3) OR (ClosedDate IS NULL)", parent.addFilter(closed, TrackItSQLOps.SQLOpOr).ToString());
+            Assert.Equal("Summary = 'O''Brien'", fields.Summary.GetFilterCompare(TrackItSQLOps.SQLOpEqual, "O'Brien").ToString());
+            Assert.Equal("DueDate < '12/24/2026 00:00:00'", fields.DueDate.GetFilterCompare(TrackItSQLOps.SQLOpLess, new DateTime(2026, 12, 24)).ToString());
+            Assert.Equal("ClosedDate IS NULL", new TrackItFilter().addFilter(closed, TrackItSQLOps.SQLOpAnd).ToString());
+            Assert.Equal("", closed.addFilter(new TrackItFilter(), TrackItSQLOps.SQLOpOr).ToString());
         }
 
         [Fact]

@@ -74,6 +74,13 @@ namespace TrackItSDK.Tests
             Assert.Equal(new object[] { printer }, lookup.FilterWorkorderTypesForParentBy(new TrackItFilter(), hardware).Items());
             Assert.Empty(lookup.FilterWorkorderTypesForParentBy(name.GetFilterCompare(TrackItSQLOps.SQLOpNotEqual, "Printer"), hardware).Items());
             Assert.Empty(lookup.FilterWorkorderTypesForParentBy(new TrackItFilter(), software).Items());
+
+            TrackItWorkorderType parent = new TrackItWorkorderType();
+            parent.Save();
+            TrackItWorkorderType child = lookup.CreateWorkorderType();
+            ((_ITrackItEntityLinkListener)child).SetInternalEntity(parent, "ParentWorkorderType");
+            child.Save();
+            Assert.Equal(new object[] { child }, lookup.FilterWorkorderTypesForParentBy(new TrackItFilter(), parent).Items());
         }
     }
 }
