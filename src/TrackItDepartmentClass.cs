@@ -3,7 +3,7 @@ namespace TrackItSDK {
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("525332E3-A8E1-4AE1-810C-51F99AF3FC3E"),
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
-	 System.Runtime.InteropServices.TypeLibType((short)16)]
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public class TrackItDepartmentClass : TrackItSDK.ITrackItDepartment, TrackItSDK.TrackItDepartment, TrackItSDK._TrackItDepartment, TrackItSDK._ITrackItEntityLinkListener, ITrackItDepartmentDescriptor {
 		[System.Runtime.InteropServices.DispId(212)]
         		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,7 +2,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("346BD8D3-E46B-452D-BB79-8E0768FB4ADB"), 
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItEndUserClass : TrackItSDK.ITrackItEndUser, TrackItSDK.TrackItEndUser, TrackItSDK._TrackItEndUser, ITrackItEndUserDescriptor, TrackItSDK._ITrackItEntityLinkListener {
 		[System.Runtime.InteropServices.DispId(212)]
@@ -173,7 +173,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("219391C2-6CF6-4A14-8679-072C8AAB2905"), 
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Reflection.DefaultMember("Value"), 
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItEndUserLinkClass : TrackItSDK.ITrackItEndUserLink, TrackItSDK.TrackItEndUserLink {

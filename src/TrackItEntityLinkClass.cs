@@ -2,7 +2,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("182098A4-2E38-40A4-AB9C-AC9675E4284B"),
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Runtime.InteropServices.ComConversionLoss, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItEntityLinkClass : TrackItSDK.ITrackItEntityLink, TrackItSDK.TrackItEntityLink, TrackItSDK._ITrackItEntityLink {
 		[System.Runtime.InteropServices.DispId(1)]

@@ -2,7 +2,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("03883421-47D3-42FE-9809-EC00A6B7978C"),
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItFieldClass : TrackItSDK.ITrackItField, TrackItSDK.TrackItField, TrackItSDK._ITrackItInternalField, ITrackItEntityFieldDescriptor {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

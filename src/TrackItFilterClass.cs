@@ -2,7 +2,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("E7E1ED3D-9992-47F3-BBF0-DC5795702C58"), 
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItFilterClass : TrackItSDK.ITrackItFilter, TrackItSDK.TrackItFilter, TrackItSDK._TrackItFilter {
 		[System.Runtime.InteropServices.DispId(201)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]

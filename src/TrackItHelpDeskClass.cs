@@ -2,7 +2,7 @@ namespace TrackItSDK {
 
 	[System.Runtime.InteropServices.ComImport,
 	 System.Runtime.InteropServices.Guid("E4149D03-8A69-49A9-A170-6A8E9953017F"), 
-	 System.Runtime.InteropServices.TypeLibType((short)16), 
+	 System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
 	 System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class TrackItHelpDeskClass : TrackItSDK.ITrackItHelpDesk, TrackItSDK.TrackItHelpDesk, TrackItSDK._TrackItHelpDesk {
 		[System.Runtime.InteropServices.DispId(2)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

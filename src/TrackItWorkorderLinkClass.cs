@@ -9,7 +9,7 @@ namespace TrackItSDK
     using System.Runtime.InteropServices.ComTypes;
     using System.Security.Permissions;
 
-    [ComImport, DefaultMember("Value"), TypeLibType((short) 2), ClassInterface((short) 0), Guid("C33AB272-8860-47AD-955D-83D814767F60")]
+    [ComImport, DefaultMember("Value"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("C33AB272-8860-47AD-955D-83D814767F60")]
     public class TrackItWorkorderLinkClass : ITrackItWorkorderLink, TrackItWorkorderLink
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,8 +9,8 @@ namespace TrackItSDK
     using System.Security.Permissions;
 
     [ComImport]
-		[ClassInterface((short) 0)]
-		[TypeLibType((short) 16)]
+		[ClassInterface(ClassInterfaceType.None)]
+		[TypeLibType(TypeLibTypeFlags.FHidden)]
 		[Guid("D5C86E65-23C5-40B5-B4BA-3D15BE7696C7")]
 		public class TrackItWorkorderPriorityClass : ITrackItWorkorderPriority, TrackItWorkorderPriority, _TrackItWorkorderPriority, ITrackItWorkOrderPriorityDescriptor
     {

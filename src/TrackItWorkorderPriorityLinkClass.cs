@@ -9,7 +9,7 @@ namespace TrackItSDK
     using System.Runtime.InteropServices.ComTypes;
     using System.Security.Permissions;
 
-    [ComImport, DefaultMember("Value"), TypeLibType((short) 16), ClassInterface((short) 0), Guid("F4B6C2F4-BB6E-4C64-B43F-545CC0BD1973")]
+    [ComImport, DefaultMember("Value"), TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("F4B6C2F4-BB6E-4C64-B43F-545CC0BD1973")]
     public class TrackItWorkorderPriorityLinkClass : ITrackItWorkorderPriorityLink, TrackItWorkorderPriorityLink
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,8 +9,8 @@ namespace TrackItSDK
     using System.Security.Permissions;
 
     [ComImport]
-		[ClassInterface((short) 0)]
-		[TypeLibType((short) 16)]
+		[ClassInterface(ClassInterfaceType.None)]
+		[TypeLibType(TypeLibTypeFlags.FHidden)]
 		[Guid("9DBBEA7E-1162-40D7-B96C-45D11F20EB4B")]
 		public class TrackItWorkorderTypeClass : ITrackItWorkorderType, TrackItWorkorderType, _TrackItWorkorderType, ITrackItWorkOrderTypeDescriptor, _ITrackItEntityLinkListener
     {

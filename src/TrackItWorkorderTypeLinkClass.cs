@@ -9,7 +9,7 @@ namespace TrackItSDK
     using System.Runtime.InteropServices.ComTypes;
     using System.Security.Permissions;
 
-    [ComImport, DefaultMember("Value"), ClassInterface((short) 0), TypeLibType((short) 16), Guid("6F54533A-88DA-4A44-BECB-382F3D8D9C81")]
+    [ComImport, DefaultMember("Value"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), Guid("6F54533A-88DA-4A44-BECB-382F3D8D9C81")]
     public class TrackItWorkorderTypeLinkClass : ITrackItWorkorderTypeLink, TrackItWorkorderTypeLink
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

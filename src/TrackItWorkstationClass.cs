@@ -8,7 +8,7 @@ namespace TrackItSDK
     using System.Runtime.InteropServices.ComTypes;
     using System.Security.Permissions;
 
-    [ComImport, Guid("0A44CC27-1825-43F0-84A4-183BA8A5933B"), TypeLibType((short) 16), ClassInterface((short) 0)]
+    [ComImport, Guid("0A44CC27-1825-43F0-84A4-183BA8A5933B"), TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
 		public class TrackItWorkstationClass : ITrackItWorkstation, TrackItWorkstation, _TrackItWorkstation, ITrackItWorkstationDescriptor, _ITrackItEntityLinkListener
     {
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]
