@@ -1,13 +1,9 @@
 namespace TrackItSDK
 {
-    using Microsoft.CSharp.RuntimeBinder;
     using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     [ComImport, DefaultMember("Value"), TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("F4B6C2F4-BB6E-4C64-B43F-545CC0BD1973")]
     public class TrackItWorkorderPriorityLinkClass : ITrackItWorkorderPriorityLink, TrackItWorkorderPriorityLink

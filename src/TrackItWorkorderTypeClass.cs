@@ -1,12 +1,8 @@
 namespace TrackItSDK
 {
-    using Microsoft.CSharp.RuntimeBinder;
     using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     [ComImport]
 		[ClassInterface(ClassInterfaceType.None)]

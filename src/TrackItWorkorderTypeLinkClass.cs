@@ -1,13 +1,9 @@
 namespace TrackItSDK
 {
-    using Microsoft.CSharp.RuntimeBinder;
     using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     [ComImport, DefaultMember("Value"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), Guid("6F54533A-88DA-4A44-BECB-382F3D8D9C81")]
     public class TrackItWorkorderTypeLinkClass : ITrackItWorkorderTypeLink, TrackItWorkorderTypeLink

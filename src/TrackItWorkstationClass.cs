@@ -1,12 +1,8 @@
 namespace TrackItSDK
 {
-    using Microsoft.CSharp.RuntimeBinder;
     using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     [ComImport, Guid("0A44CC27-1825-43F0-84A4-183BA8A5933B"), TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
 		public class TrackItWorkstationClass : ITrackItWorkstation, TrackItWorkstation, _TrackItWorkstation, ITrackItWorkstationDescriptor, _ITrackItEntityLinkListener
