@@ -127,7 +127,9 @@ namespace TrackItServer
             string name = this.name, sign;
             if (!signs.TryGetValue(op, out sign))
                 throw new ArgumentException(op + " is not a comparison.", "op");
-            string text = expr is string || expr is DateTime ? "'" + Convert.ToString(expr, CultureInfo.InvariantCulture).Replace("'", "''") + "'" : Convert.ToString(expr, CultureInfo.InvariantCulture);
+            string text = Convert.ToString(expr, CultureInfo.InvariantCulture);
+            if (expr is string || expr is DateTime)
+                text = "'" + text.Replace("'", "''") + "'";
             return new Filter(name + " " + sign + " " + text, e => Compare(e.Get(name), op, expr));
         }
 
